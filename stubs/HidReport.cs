@@ -1,0 +1,7 @@
+// Stand-in for the HidLibrary package's HidReport, which the registry does not serve.
+namespace HidLibrary
+{
+	public class HidReport
+	{
+	}
+}
