@@ -15,7 +15,7 @@ namespace HidLibrary
 
 	public class HidDeviceDetails
 	{
-		internal HidDeviceDetails(string manufacturer, string product, string serial)
+		public HidDeviceDetails(string manufacturer, string product, string serial)
 		{
 			Manufacturer = manufacturer;
 			Product = product;
