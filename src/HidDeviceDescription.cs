@@ -7,9 +7,9 @@ namespace HidLibrary
 	{
 		public HidReport HidReport;
 
-		public ReadReportChangedEventArgs(HidReport ws)
+		public ReadReportChangedEventArgs(HidReport hidReport)
 		{
-			HidReport = ws;
+			HidReport = hidReport;
 		}
 	}
 
