@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using HidLibrary;
 namespace HidLibrary
 {
 	public class ReadReportChangedEventArgs : EventArgs
