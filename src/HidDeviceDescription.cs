@@ -31,7 +31,7 @@ namespace HidLibrary
 			{
 				// Positions 21 and 22 come from the original product, dashes kept; a 27-character
 				// product adds two characters after the stripped prefix.
-				mediaName = mediaName + product[21].ToString() + product[22].ToString();
+				mediaName = mediaName + product[21] + product[22];
 			}
 			MediaName = mediaName;
 		}
